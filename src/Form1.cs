@@ -8,7 +8,7 @@ namespace GuessAWord
     public partial class Form1 : Form
     {
         /// <summary>
-        /// Null until a word is submitted; guessing checks this.
+        /// Null until a word is submitted, and again after an empty one; guessing checks this.
         /// </summary>
         string word = null;
         public Form1()
@@ -24,6 +24,7 @@ namespace GuessAWord
             if(wordBox.Text == "")
             {
                 guessConfirm.Text = "Enter a valid word!";
+                word = null;
             }
             else
             {

@@ -70,6 +70,9 @@ namespace GuessAWord.Tests
 
                 Submit(form, "");
                 Assert.Equal("Enter a valid word!", form.Controls["guessConfirm"].Text);
+
+                Guess(form, "h");
+                Assert.Equal("Enter a valid word!", form.Controls["guessConfirm"].Text);
             }
         }
     }
